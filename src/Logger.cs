@@ -14,11 +14,13 @@ public class Logger
 		Verbose, Debug, Info, Warning, Error, None
 	}
 
+	private static Level level = Level.Verbose;
+
 	public Logger(){}
 
 	public static void setLevel(Level level)
 	{
-		return;
+		Logger.level = level;
 	}
 
 	public static void log(string message, Level level)
@@ -27,6 +29,14 @@ public class Logger
 		// true in the editor and in development builds.
 		if(Debug.isDebugBuild)
 		{
+			if(level < Logger.level)
+				return;
+			if(level == Level.Error)
+				Debug.LogError(message);
+			else if(level == Level.Warning)
+				Debug.LogWarning(message);
+			else
+				Debug.Log(message);
 		}
 	}
 
